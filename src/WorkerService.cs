@@ -72,10 +72,10 @@ namespace IXDETO.Remoting.Worker {
     /// <summary>Field number for the "error" field.</summary>
     public const int ErrorFieldNumber = 1;
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null), global::System.Diagnostics.DebuggerNonUserCode]
-    public global::IXDETO.Remoting.Worker.Error Error {
+    public global::IXDETO.Remoting.Error Error {
       // The getter returns null unless the oneof currently holds this case, so a caller can test
       // "Error != null" instead of checking EventCase first.
-      get { return eventCase_ == EventOneofCase.Error ? (global::IXDETO.Remoting.Worker.Error) event_ : null; }
+      get { return eventCase_ == EventOneofCase.Error ? (global::IXDETO.Remoting.Error) event_ : null; }
       set {
         // Setting any oneof member replaces whatever was stored before; assigning null clears the
         // whole oneof to None, even if another case was set.
@@ -253,7 +253,7 @@ namespace IXDETO.Remoting.Worker {
       switch (other.EventCase) {
         case EventOneofCase.Error:
           if (Error == null) {
-            Error = new global::IXDETO.Remoting.Worker.Error();
+            Error = new global::IXDETO.Remoting.Error();
           }
           Error.MergeFrom(other.Error);
           break;
@@ -299,7 +299,7 @@ namespace IXDETO.Remoting.Worker {
           // already read, not replaced, which follows protobuf rules for repeated embedded
           // messages.
           case 10: {
-            global::IXDETO.Remoting.Worker.Error subBuilder = new global::IXDETO.Remoting.Worker.Error();
+            global::IXDETO.Remoting.Error subBuilder = new global::IXDETO.Remoting.Error();
             // A different case read earlier is not merged; assigning subBuilder below switches the
             // oneof and the earlier value is lost.
             if (eventCase_ == EventOneofCase.Error) {
