@@ -494,13 +494,13 @@ namespace IXDETO.Remoting.Worker {
 
   }
 
+  /// <summary>
+  /// PageStartEvent has no fields of its own; it carries meaning only by being the active case in
+  /// ScanResponse.
+  /// </summary>
   internal sealed partial class PageStartEvent : pb::IMessage<PageStartEvent>
       , pb::IBufferMessage
   {
-    /// <summary>
-    /// PageStartEvent has no fields of its own; it carries meaning only by being the active case in
-    /// ScanResponse.
-    /// </summary>
     private static readonly pb::MessageParser<PageStartEvent> _parser = new pb::MessageParser<PageStartEvent>(() => new PageStartEvent());
     pb::UnknownFieldSet _unknownFields;
 
